@@ -11,6 +11,87 @@ namespace UploadRIAServices.Web {
     using System.Xml.Serialization;
     
     
+    public enum CreateUserStatus {
+        
+        Success = 0,
+        
+        InvalidUserName = 1,
+        
+        InvalidPassword = 2,
+        
+        InvalidQuestion = 3,
+        
+        InvalidAnswer = 4,
+        
+        InvalidEmail = 5,
+        
+        DuplicateUserName = 6,
+        
+        DuplicateEmail = 7,
+        
+        Failure = 8,
+    }
+    
+    /// <summary>
+    /// The 'Customer' entity class.
+    /// </summary>
+    [DataContract(Namespace="http://schemas.datacontract.org/2004/07/UploadRIAServices.Web")]
+    public sealed class Customer : Entity {
+        
+        private string _customerID;
+        
+        private EntityCollection<Order> _orders;
+        
+        public Customer() {
+        }
+        
+        [DataMember()]
+        [Editable(false, AllowInitialValue=true)]
+        [Key()]
+        [Required()]
+        [RoundtripOriginal()]
+        [StringLength(5)]
+        public string CustomerID {
+            get {
+                return this._customerID;
+            }
+            set {
+                if ((this._customerID != value)) {
+                    this.ValidateProperty("CustomerID", value);
+                    this._customerID = value;
+                    this.RaisePropertyChanged("CustomerID");
+                }
+            }
+        }
+        
+        [Association("Customer_Order", "CustomerID", "CustomerID")]
+        [XmlIgnore()]
+        public EntityCollection<Order> Orders {
+            get {
+                if ((this._orders == null)) {
+                    this._orders = new EntityCollection<Order>(this, "Orders", this.FilterOrders, this.AttachOrders, this.DetachOrders);
+                }
+                return this._orders;
+            }
+        }
+        
+        private void AttachOrders(Order entity) {
+            entity.Customer = this;
+        }
+        
+        private void DetachOrders(Order entity) {
+            entity.Customer = null;
+        }
+        
+        private bool FilterOrders(Order entity) {
+            return (entity.CustomerID == this.CustomerID);
+        }
+        
+        public override object GetIdentity() {
+            return this._customerID;
+        }
+    }
+    
     /// <summary>
     /// The 'Order' entity class.
     /// </summary>
