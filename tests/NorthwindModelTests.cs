@@ -38,6 +38,12 @@ public class NorthwindModelTests
             Assert.Equal(9.8m, details[1].UnitPrice);
             Assert.Equal((short)10, details[1].Quantity);
             Assert.Equal(0.05f, details[1].Discount);
+
+            details.ForEach(context.DeleteObject);
+            context.DeleteObject(order);
+            context.DeleteObject(customer);
+            context.SaveChanges();
+            Assert.Empty(context.Customers.Where(c => c.CustomerID == customerID).ToList());
         }
     }
 
