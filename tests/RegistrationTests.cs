@@ -33,7 +33,11 @@ public class RegistrationTests
         var sameName = NewUser();
         sameName.UserName = user.UserName;
         Assert.Equal(CreateUserStatus.DuplicateUserName, Completed(context.CreateUser(sameName, "secret!pw")).Value);
-        Assert.Equal(CreateUserStatus.InvalidPassword, Completed(context.CreateUser(NewUser(), "short")).Value);
+        InvokeOperation<CreateUserStatus> reported = null;
+        var invalid = context.CreateUser(NewUser(), "short", operation => reported = operation, null);
+        Assert.True(SpinWait.SpinUntil(() => reported != null, TimeSpan.FromSeconds(60)));
+        Assert.Same(invalid, reported);
+        Assert.Equal(CreateUserStatus.InvalidPassword, reported.Value);
     }
 
     [Fact]

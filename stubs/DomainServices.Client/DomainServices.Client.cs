@@ -179,13 +179,10 @@ namespace System.ServiceModel.DomainServices.Client
     {
         readonly Action<OperationBase> callback;
 
-        internal OperationBase(Action<OperationBase> callback, object userState)
+        internal OperationBase(Action<OperationBase> callback)
         {
             this.callback = callback;
-            UserState = userState;
         }
-
-        public object UserState { get; }
 
         public bool IsComplete { get; private set; }
 
@@ -209,7 +206,7 @@ namespace System.ServiceModel.DomainServices.Client
 
     public abstract class InvokeOperation : OperationBase
     {
-        internal InvokeOperation(Action<OperationBase> callback, object userState) : base(callback, userState)
+        internal InvokeOperation(Action<OperationBase> callback) : base(callback)
         {
         }
 
@@ -223,7 +220,7 @@ namespace System.ServiceModel.DomainServices.Client
 
     public sealed class InvokeOperation<TValue> : InvokeOperation
     {
-        internal InvokeOperation(Action<OperationBase> callback, object userState) : base(callback, userState)
+        internal InvokeOperation(Action<OperationBase> callback) : base(callback)
         {
         }
 
@@ -234,7 +231,7 @@ namespace System.ServiceModel.DomainServices.Client
     {
         readonly EntitySet<TEntity> entitySet;
 
-        internal LoadOperation(EntitySet<TEntity> entitySet) : base(null, null)
+        internal LoadOperation(EntitySet<TEntity> entitySet) : base(null)
         {
             this.entitySet = entitySet;
         }
@@ -322,7 +319,7 @@ namespace System.ServiceModel.DomainServices.Client
         {
             var operation = (InvokeOperation)Activator.CreateInstance(typeof(InvokeOperation<>).MakeGenericType(returnType),
                 BindingFlags.Instance | BindingFlags.NonPublic, null,
-                new object[] { callback == null ? null : (Action<OperationBase>)(o => callback((InvokeOperation)o)), userState }, null);
+                new object[] { callback == null ? null : (Action<OperationBase>)(o => callback((InvokeOperation)o)) }, null);
             Run(operation, operationName, parameters);
             return operation;
         }
