@@ -66,7 +66,7 @@ namespace SqlServerOnMariaDb
         }
 
         // SQL Server's names, batches and functions that MariaDB spells otherwise.
-        internal static string Rewrite(string sql)
+        static string Rewrite(string sql)
         {
             sql = sql.Replace("[dbo].", "");
             sql = Regex.Replace(sql, @"^delete ", "delete from ");
