@@ -52,6 +52,9 @@ public class RegistrationTests
         Assert.Equal("Pet?", loaded.Question);
         Assert.Equal(user.FriendlyName, loaded.FriendlyName);
         Assert.Null(loaded.Answer);
+        var completedLate = false;
+        first.Completed += (sender, e) => completedLate = true;
+        Assert.True(completedLate);
 
         var second = Completed(context.Load(context.GetUsersQuery()));
         Assert.Same(loaded, second.Entities.Single(u => u.UserName == user.UserName));

@@ -178,6 +178,8 @@ namespace System.ServiceModel.DomainServices.Client
     public abstract class OperationBase
     {
         readonly Action<OperationBase> callback;
+        readonly object gate = new object();
+        EventHandler completed;
 
         internal OperationBase(Action<OperationBase> callback)
         {
@@ -188,7 +190,25 @@ namespace System.ServiceModel.DomainServices.Client
 
         public Exception Error { get; private set; }
 
-        public event EventHandler Completed;
+        // A handler added once the operation is complete runs at once, so none is missed when it completes first.
+        public event EventHandler Completed
+        {
+            add
+            {
+                lock (gate)
+                    if (!IsComplete)
+                    {
+                        completed += value;
+                        return;
+                    }
+                value(this, EventArgs.Empty);
+            }
+            remove
+            {
+                lock (gate)
+                    completed -= value;
+            }
+        }
 
         internal abstract void SetResult(object result);
 
@@ -198,9 +218,14 @@ namespace System.ServiceModel.DomainServices.Client
                 SetResult(result);
             else
                 Error = error;
-            IsComplete = true;
+            EventHandler handlers;
+            lock (gate)
+            {
+                IsComplete = true;
+                handlers = completed;
+            }
             callback?.Invoke(this);
-            Completed?.Invoke(this, EventArgs.Empty);
+            handlers?.Invoke(this, EventArgs.Empty);
         }
     }
 
