@@ -3,8 +3,8 @@
 # Membership table, the site under fastcgi-mono-server4 behind nginx on localhost:8087), stop.
 set -euo pipefail
 cd "$(dirname "$0")"
-site=001_part/src
-run=001_part/run
+site=UploadRIAServices.Web
+run=run
 case "${1:-}" in
 install)
     apt-get update -qq
